@@ -101,22 +101,17 @@ public class EntityService
 
     private static IMessage Page(MethodDescriptor method, IMessage reply, List<IMessage> records, CommonGetPageReqDto request)
     {
-        var errors = new Dictionary<string, string>();
+        var errors = (System.Collections.IDictionary)reply.Descriptor.FindFieldByName("errors").Accessor.GetValue(reply);
         if (request.PageNumber < 1)
         {
-            errors["pageNumber"] = "pageNumber must be 1 or more";
+            errors.Add("pageNumber", "pageNumber must be 1 or more");
         }
         if (request.PageSize < 1)
         {
-            errors["pageSize"] = "pageSize must be 1 or more";
+            errors.Add("pageSize", "pageSize must be 1 or more");
         }
         if (errors.Count > 0)
         {
-            var errorMap = (System.Collections.IDictionary)reply.Descriptor.FindFieldByName("errors").Accessor.GetValue(reply);
-            foreach (var error in errors)
-            {
-                errorMap.Add(error.Key, error.Value);
-            }
             Set(reply, "title", "Invalid page request");
             return Status(reply, 400);
         }
