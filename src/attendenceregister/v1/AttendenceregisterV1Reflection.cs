@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.sanedattendance.attendenceregister.v1 {
   public static partial class AttendenceregisterV1Reflection {
     #region Descriptor
-    /// <summary>File descriptor for Api/sanedattendance/attendenceregister.v1/attendenceregister-v1.proto</summary>
+    /// <summary>File descriptor for api/sanedattendance/attendenceregister/v1/attendenceregister-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Callers get the same shared instance each time. The descriptor is built once and never
       // rebuilt.

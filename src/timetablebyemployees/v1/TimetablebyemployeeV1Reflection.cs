@@ -69,9 +69,9 @@ namespace App.Grpc.Protobuf.sanedattendance.timetablebyemployees.v1 {
             "cy52McoCJEFwcFxHcnBjXFByb3RvYnVmXHNhbmVkYXR0ZW5kYW5jZVx2MeIC",
             "MEFwcFxHcnBjXFByb3RvYnVmXHNhbmVkYXR0ZW5kYW5jZVx2MVxHUEJNZXRh",
             "ZGF0YWIGcHJvdG8z"));
-      // The dependency array must list every file the schema imports: the timetable DTO file, the
-      // protobuf wrapper types and the common DTO file. A missing entry makes building the
-      // descriptor throw when the class is first used.
+      // The dependency array must list every file the schema imports: the timetable-by-employee
+      // DTO file, the protobuf wrapper types and the common DTO file. A missing entry makes
+      // building the descriptor throw when the class is first used.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::App.Grpc.Protobuf.sanedattendance.timetablebyemployees.v1.DTO.TimetablebyemployeeV1DtoReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, null));
