@@ -1,7 +1,6 @@
 #pragma warning disable 0414, 1591, 8981, 0612
 #region Designer generated code
 
-using System;
 using pbr = global::Google.Protobuf.Reflection;
 namespace App.Grpc.Protobuf.sanedattendance.ttbydepartments.v1 {
   public static partial class TtbydepartmentV1Reflection {
