@@ -64,7 +64,7 @@ public class EntityService
                     return Single(method, reply, records[index]);
                 case "Delete":
                     var removed = records.RemoveAll(record => Id(record) == ((CommonActionByIdReqDto)request).Id);
-                    return removed == 0 ? NotFound(reply) : Status(reply, 200);
+                    return removed == 0 ? NotFound(reply) : Status(reply, StatusCodes.Status200OK);
                 default:
                     throw new NotSupportedException(method.FullName);
             }
@@ -78,7 +78,7 @@ public class EntityService
             return NotFound(reply);
         }
         Set(reply, "data", Item(method, reply.Descriptor.FindFieldByName("data").MessageType, record));
-        return Status(reply, 200);
+        return Status(reply, StatusCodes.Status200OK);
     }
 
     private static IMessage Items(MethodDescriptor method, IMessage reply, IEnumerable<IMessage> records, CommonPageInfoResDto pageInfo = null)
@@ -96,7 +96,7 @@ public class EntityService
             Set(data, "pageInfo", pageInfo);
         }
         Set(reply, "data", data);
-        return Status(reply, 200);
+        return Status(reply, StatusCodes.Status200OK);
     }
 
     private static IMessage Page(MethodDescriptor method, IMessage reply, List<IMessage> records, CommonGetPageReqDto request)
@@ -113,7 +113,7 @@ public class EntityService
         if (errors.Count > 0)
         {
             Set(reply, "title", "Invalid page request");
-            return Status(reply, 400);
+            return Status(reply, StatusCodes.Status400BadRequest);
         }
         var skip = (long)(request.PageNumber - 1) * request.PageSize;
         var pageInfo = new CommonPageInfoResDto
@@ -152,7 +152,7 @@ public class EntityService
     private static IMessage NotFound(IMessage reply)
     {
         Set(reply, "title", "Not found");
-        return Status(reply, 404);
+        return Status(reply, StatusCodes.Status404NotFound);
     }
 
     private static IMessage Status(IMessage reply, int status)
